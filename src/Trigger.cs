@@ -14,7 +14,7 @@ public class Trigger : MonoBehaviour {
 
 	void OnTriggerEnter(Collider other) {		
 		if (other.tag == "Enemy") {
-			Destroy(other.gameObject);;
+			Destroy(other.gameObject);
 		}
 		Debug.Log ("Trigger Enter : " + other.name);
 	}
